@@ -411,6 +411,20 @@ namespace ICSHotfolderMonitor
         private void FullProcessLoad(Object state)
         {
             _logger.DebugFormat("Entering FullProcessLoad(object)");
+            // The first tick and then every third one ask the site to delete expired proofs; a
+            // failure is logged and the hot folder load still runs.
+            if (--_timerCountSinceLastProjectDeletionCheck < 0)
+            {
+                _timerCountSinceLastProjectDeletionCheck = 2;
+                try
+                {
+                    CheckAutoDeleteOfProjects();
+                }
+                catch (Exception ex)
+                {
+                    _logger.Error(ex.GetBaseException().ToString(), ex);
+                }
+            }
             FullProcessLoad();
         }
 

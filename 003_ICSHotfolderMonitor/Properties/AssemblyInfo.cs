@@ -1,0 +1,2 @@
+// Reads the log4net section of ICSHotfolderMonitor.exe.config when the service first asks for a logger.
+[assembly: log4net.Config.XmlConfigurator(Watch = true)]
