@@ -4,6 +4,8 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using Microsoft.Win32;
 using Xunit;
 
@@ -115,6 +117,35 @@ namespace Tests
             Assert.False(File.Exists(finished));
             Assert.True(File.Exists(temporary));
             Assert.True(File.Exists(empty));
+        }
+
+        [Fact]
+        public void AFileWhosePostFailsGoesBackToTheHotFolder()
+        {
+            string file = Write(folder, "H.PDF", "proof");
+            site.Fail("/ingest");
+
+            service.Start();
+
+            string target = Ingested(1)[0].Form["filePath"];
+            for (int wait = 0; wait < 100 && !File.Exists(file); wait++)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.Equal("proof", File.ReadAllText(file));
+            Assert.False(File.Exists(target));
+        }
+
+        [Fact]
+        public void StoppingEndsTheTimer()
+        {
+            service.Start();
+            site.Next();
+
+            service.Stop();
+
+            Timer timer = (Timer)typeof(ICSHotfolderMonitor.MainService).GetField("timer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
+            Assert.Throws<ObjectDisposedException>(() => timer.Change(0, Timeout.Infinite));
         }
 
         [Fact]

@@ -373,7 +373,20 @@ namespace ICSHotfolderMonitor
                         // The entry only guards the move. It is released before the server is
                         // called.
                         filesInProcess.Remove(FilePath);
-                        SendRequest(FilePath, newPath);
+                        try
+                        {
+                            SendRequest(FilePath, newPath);
+                        }
+                        catch
+                        {
+                            // The server was not told of the file, so it goes back to the hotfolder
+                            // for a later scan or event to post again; the caller logs the error.
+                            if (File.Exists(newPath))
+                            {
+                                File.Move(newPath, FilePath);
+                            }
+                            throw;
+                        }
                     }
                 }
             }
@@ -490,8 +503,13 @@ namespace ICSHotfolderMonitor
 
             try
             {
-                _logger.DebugFormat("Removing {0} watchers.", watchers.Count());
-                watchers.Clear();
+                lock (watchers)
+                {
+                    _logger.DebugFormat("Removing {0} watchers.", watchers.Count());
+                    // Disposing a watcher stops its events; dropping it from the list does not.
+                    watchers.ForEach(w => w.Dispose());
+                    watchers.Clear();
+                }
                 GC.Collect();
             }
             catch (Exception ex)
@@ -628,6 +646,9 @@ namespace ICSHotfolderMonitor
             _logger.DebugFormat("Entering OnStop");
 
             _logger.Debug("Service stopping...");
+            // The timer is stopped first, so no later tick rescans the folders or makes watchers;
+            // OnStart makes a new one.
+            using (timer) {}
             // CleanUp logs its own errors, so stopping continues.
             CleanUp();
         }

@@ -138,6 +138,10 @@ namespace RDServerWatcher
         {
             _logger.DebugFormat("Entering RDServerWatcher OnStop");
             _logger.Debug("RDServerWatcher Service stopping...");
+            // Disposes the polling timer so no more requests are sent; OnStart makes a new one.
+            using (this.timer)
+            {
+            }
             CleanUp();
         }
 

@@ -13,7 +13,7 @@ namespace AppStudioMediator
     /// <summary>
     /// Base class for slides.
     /// </summary>
-    internal abstract class SlideBase : Quark.Infrastructure.Interfaces.Slide, ISlideManaged, IDisposable
+    internal abstract class SlideBase : ISlideManaged, Quark.Infrastructure.Interfaces.Slide, IDisposable
     {
         #region "Fields: Native Slide"
 
