@@ -503,13 +503,10 @@ namespace ICSHotfolderMonitor
 
             try
             {
-                lock (watchers)
-                {
-                    _logger.DebugFormat("Removing {0} watchers.", watchers.Count());
-                    // Disposing a watcher stops its events; dropping it from the list does not.
-                    watchers.ForEach(w => w.Dispose());
-                    watchers.Clear();
-                }
+                _logger.DebugFormat("Removing {0} watchers.", watchers.Count());
+                // Disposing a watcher stops its events; dropping it from the list does not.
+                watchers.ForEach(w => w.Dispose());
+                watchers.Clear();
                 GC.Collect();
             }
             catch (Exception ex)
