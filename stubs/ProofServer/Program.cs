@@ -1,5 +1,5 @@
 // Stand-in for the proofs web site, which is not to be had here. It answers the form posts of
-// 003_ICSHotfolderMonitor and 006_RDServerWatcher on 127.0.0.1 and keeps the proofs in a store
+// ICSHotfolderMonitor and RDServerWatcher on 127.0.0.1 and keeps the proofs in a store
 // folder: one proof folder per ingested file.
 //
 // Usage: mono ProofServer.exe <port> <store folder> <maximum proof age in days>
