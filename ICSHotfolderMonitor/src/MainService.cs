@@ -41,7 +41,7 @@ namespace ICSHotfolderMonitor
         /// <summary>
         /// Fifty '=' characters that frame server responses in the log.
         /// </summary>
-        private string border = "".PadLeft(50, "=".ToCharArray().First());
+        private string border = "".PadLeft(50, '=');
 
         public MainService()
         {
@@ -83,16 +83,15 @@ namespace ICSHotfolderMonitor
                         }
                         else
                         {
-                            FileInfo myFile = new FileInfo(fileName);
                             // A zero-length file is taken to be still copying and is left for a
                             // later tick or event.
-                            if (myFile.Length == 0)
+                            if (theFile.Length == 0)
                             {
                                 _logger.InfoFormat("*****The file '{0}' is being copied (size=0), trying later.", fileName);
                             }
                             else
                             {
-                                _logger.InfoFormat("The file '{0}' of size:{1} was is being processed.", fileName, myFile.Length);
+                                _logger.InfoFormat("The file '{0}' of size:{1} was is being processed.", fileName, theFile.Length);
                                 ProcessFile(fileName);
                             }
                         }
@@ -346,12 +345,10 @@ namespace ICSHotfolderMonitor
                     {
                         _logger.DebugFormat("The file {0} will be processed.", FilePath);
                         filesInProcess.Add(FilePath);
-                        FileInfo fi = new FileInfo(FilePath);
-                        string newPath = FilePath;
                         // Temp folder of the service account, plus a random name, plus the
                         // original extension. Example: "a.pdf" becomes something like
                         // "<temp>\x3kq1v0a.p2d.pdf".
-                        newPath = Path.GetTempPath() + Path.GetRandomFileName() + fi.Extension;
+                        string newPath = Path.GetTempPath() + Path.GetRandomFileName() + fileInfo.Extension;
                         _logger.DebugFormat("newPath = {0}", newPath);
                         try
                         {

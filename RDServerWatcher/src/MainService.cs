@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
-using System.Linq;
 using System.Net;
 using System.ServiceProcess;
 using System.Text;
@@ -19,7 +18,7 @@ namespace RDServerWatcher
         /// <summary>
         /// Fifty underscores, used to frame each server response in the log.
         /// </summary>
-        string border = "".PadLeft(50,"_".ToCharArray().First());
+        string border = "".PadLeft(50, '_');
         public MainService()
         {
             InitializeComponent();
