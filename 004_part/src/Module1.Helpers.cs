@@ -138,7 +138,7 @@ internal partial class Module1
     {
         // Two positions are equal exactly when they hold the same node address; the node contents
         // are not compared.
-        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe void AssignHandleFromAis(std.ais* self, HWND__** _Val)
@@ -161,7 +161,7 @@ internal partial class Module1
     internal static unsafe bool IsNotEqualAit(std.ait* self, std.ait* _Right)
     {
         // This is the negation of IsEqualAit.
-        return (byte)(((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0) ? 1 : 0) != 0;
+        return *(long*)self != *(long*)_Right;
     }
 
     internal static unsafe std.aik* CopyAiuToAik(std.aiu* self, std.aik* result)
@@ -247,7 +247,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEqualAitValue(std.ait* self, std.ait* _Right)
     {
-        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe std.aim* InitAimFromNode(std.aim* self, std.aix* _Pnode, std.aiy* _Plist)
@@ -626,7 +626,7 @@ internal partial class Module1
     {
         // The ordering is strict: kcr returning 0 yields false, so equal keys are never less than
         // each other.
-        return (byte)((kcr(_Left, _Right) < 0) ? 1 : 0) != 0;
+        return kcr(_Left, _Right) < 0;
     }
 
     internal static unsafe std.ajc* CastAiuToAjc(std.aiu* self)
@@ -729,7 +729,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLessEmAlt(std.em* _Left, std.em* _Right)
     {
-        return (byte)((kcr(_Left, _Right) < 0) ? 1 : 0) != 0;
+        return kcr(_Left, _Right) < 0;
     }
 
     internal static unsafe HWND__** GetAilPlus16(std.ail* self)
@@ -741,13 +741,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNotEqualAio(std.aio* self, std.aio* _Right)
     {
-        return (byte)(((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0) ? 1 : 0) != 0;
+        return *(long*)self != *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEqualAio(std.aio* self, std.aio* _Right)
     {
-        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe HWND__** GetAioPlus16(std.aio* self)
@@ -1170,7 +1170,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNotEqualAnq(std.anq* self, std.anq* _Right)
     {
-        return (byte)(((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0) ? 1 : 0) != 0;
+        return *(long*)self != *(long*)_Right;
     }
 
     internal static unsafe std.anp* GetAnqPlus32(std.anq* self)
@@ -1232,7 +1232,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEqualAnq(std.anq* self, std.anq* _Right)
     {
-        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe std.anp* GetAnqDataPlus32(std.anq* self)

@@ -1193,12 +1193,12 @@ internal unsafe partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool NotEqualNq(NativeLayouts.EnrichmentNodeHandle* self, NativeLayouts.EnrichmentNodeHandle* _Right)
 	{
-		return ((byte)(((*((long*)self) != *((long*)_Right))) ? 1 : 0) != 0);
+		return *((long*)self) != *((long*)_Right);
 	}
 	[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool EqualNq(NativeLayouts.EnrichmentNodeHandle* self, NativeLayouts.EnrichmentNodeHandle* _Right)
 	{
-		return ((byte)(((*((long*)self) == *((long*)_Right))) ? 1 : 0) != 0);
+		return *((long*)self) == *((long*)_Right);
 	}
 	internal static NativeLayouts.EnrichmentNodeHandle* InitNqFromNode(NativeLayouts.EnrichmentNodeHandle* self, NativeLayouts.NodeSlot* _Pnode, NativeLayouts.TreeListA* _Plist)
 	{
@@ -1236,12 +1236,12 @@ internal unsafe partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool NotEqualNr(NativeLayouts.StringOwner* self, NativeLayouts.StringOwner* _Right)
 	{
-		return ((byte)(((*((long*)self) != *((long*)_Right))) ? 1 : 0) != 0);
+		return *((long*)self) != *((long*)_Right);
 	}
 	[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool EqualNr(NativeLayouts.StringOwner* self, NativeLayouts.StringOwner* _Right)
 	{
-		return ((byte)(((*((long*)self) == *((long*)_Right))) ? 1 : 0) != 0);
+		return *((long*)self) == *((long*)_Right);
 	}
 	internal static NativeLayouts.StringOwner* InitNrFromNode(NativeLayouts.StringOwner* self, NativeLayouts.BlockSlot* _Pnode, NativeLayouts.TreeListB* _Plist)
 	{

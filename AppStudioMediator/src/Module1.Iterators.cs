@@ -6,7 +6,7 @@ internal partial class Module1
 		// Only the first 8 bytes are compared, which is the stored node address. Two cells are
 		// equal exactly when they point at the same node, and the list argument is not taken into
 		// account.
-		return (byte)(*(long*)self != *(long*)_Right ? 1u : 0u) != 0;
+		return *(long*)self != *(long*)_Right;
 	}
 
 	internal static unsafe IAction** GetBlockTailPointer(NativeLayouts.PointerCell* self)
@@ -25,7 +25,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool PointerEquals(NativeLayouts.PointerCell* self, NativeLayouts.PointerCell* _Right)
 	{
-		return (byte)(*(long*)self == *(long*)_Right ? 1u : 0u) != 0;
+		return *(long*)self == *(long*)_Right;
 	}
 
 	internal static unsafe NativeLayouts.PointerCell* SetNodeHead(NativeLayouts.PointerCell* self, NativeLayouts.NodePointer* _Pnode, NativeLayouts.ListHead* _Plist)
@@ -350,13 +350,13 @@ internal partial class Module1
 	internal static unsafe bool IteratorNotEqual(NativeLayouts.NodeIterator* self, NativeLayouts.NodeIterator* _Right)
 	{
 		// Equality is by the node address in the first 8 bytes alone.
-		return (byte)(*(long*)self != *(long*)_Right ? 1u : 0u) != 0;
+		return *(long*)self != *(long*)_Right;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IteratorEquals(NativeLayouts.NodeIterator* self, NativeLayouts.NodeIterator* _Right)
 	{
-		return (byte)(*(long*)self == *(long*)_Right ? 1u : 0u) != 0;
+		return *(long*)self == *(long*)_Right;
 	}
 
 	internal static unsafe NativeLayouts.NodeIterator* SetIteratorNode(NativeLayouts.NodeIterator* self, NativeLayouts.NodeBlock* _Pnode, NativeLayouts.HeadHolder* _Plist)
@@ -617,7 +617,7 @@ internal partial class Module1
 	internal static unsafe bool StringCursorNotEqual(NativeLayouts.StringCursor* self, NativeLayouts.StringCursor* _Right)
 	{
 		// Cursors compare by the node address alone. The string held at offset 16 is not compared.
-		return (byte)(*(long*)self != *(long*)_Right ? 1u : 0u) != 0;
+		return *(long*)self != *(long*)_Right;
 	}
 
 	internal static unsafe NativeLayouts.sr* CopyMapSourceToSr(NativeLayouts.ListPortal* self, NativeLayouts.sr* result)
@@ -635,7 +635,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool StringCursorEquals(NativeLayouts.StringCursor* self, NativeLayouts.StringCursor* _Right)
 	{
-		return (byte)(*(long*)self == *(long*)_Right ? 1u : 0u) != 0;
+		return *(long*)self == *(long*)_Right;
 	}
 
 	internal static unsafe QXString* GetStringCursorPointer(NativeLayouts.StringCursor* self)
@@ -709,7 +709,7 @@ internal partial class Module1
 	{
 		// Ordering uses only the first 32-bit int of each entry. Entries that are equal in that
 		// int count as equivalent for the ordering.
-		return (byte)(*(int*)_Left < *(int*)_Right ? 1u : 0u) != 0;
+		return *(int*)_Left < *(int*)_Right;
 	}
 
 	internal static unsafe NativeLayouts.NodeCursor* ReinterpretNodeCastAsCursor(NativeLayouts.NativeBlock16B2* self)
@@ -830,7 +830,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool ProviderCursorNotEqual(NativeLayouts.ProviderCursor* self, NativeLayouts.ProviderCursor* _Right)
 	{
-		return (byte)(*(long*)self != *(long*)_Right ? 1u : 0u) != 0;
+		return *(long*)self != *(long*)_Right;
 	}
 
 	internal static unsafe NativeLayouts.ProviderIterator* AdvanceProviderIterator(NativeLayouts.ProviderIterator* self)
@@ -858,7 +858,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool ProviderCursorEquals(NativeLayouts.ProviderCursor* self, NativeLayouts.ProviderCursor* _Right)
 	{
-		return (byte)(*(long*)self == *(long*)_Right ? 1u : 0u) != 0;
+		return *(long*)self == *(long*)_Right;
 	}
 
 	internal static unsafe NativeLayouts.ProviderCursor* AdvanceProviderCursor(NativeLayouts.ProviderCursor* self)
@@ -985,7 +985,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool SlideCursorNotEqual(NativeLayouts.SlideCursor* self, NativeLayouts.SlideCursor* _Right)
 	{
-		return (byte)(*(long*)self != *(long*)_Right ? 1u : 0u) != 0;
+		return *(long*)self != *(long*)_Right;
 	}
 
 	internal static unsafe NativeLayouts.SlideCursor* AdvanceSlideCursor(NativeLayouts.SlideCursor* self)
@@ -1021,7 +1021,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool SlideCursorEquals(NativeLayouts.SlideCursor* self, NativeLayouts.SlideCursor* _Right)
 	{
-		return (byte)(*(long*)self == *(long*)_Right ? 1u : 0u) != 0;
+		return *(long*)self == *(long*)_Right;
 	}
 
 	internal static unsafe NativeLayouts.SlideCursor* SetSlideCursorHead(NativeLayouts.SlideCursor* self, ISlide** _Parg, NativeLayouts._Container_base0* _Pvector)
